@@ -330,7 +330,7 @@ namespace H1280NE
             // 商品情報連動になる。
             if (ModH1280NE_Main.gudt項目Data[3].intSyohnAuto == 1)
             {
-                FncCSV検索処理_Go();
+                FncCSV検索処理 = FncCSV検索処理_Go();
             }
             else
             {
