@@ -30,6 +30,7 @@ namespace H1280NE
         // 画面の部品を作る。行 1～80 を 20 行ずつ 4 列に並べ、宣言のある部品だけを置く。
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
             txtName = new NnsTextBox.NnsTextBox { Name = "txtName", Location = new Point(12, 12), Size = new Size(300, 22) };
             txtSyubetu_Nm = new NnsTextBox.NnsTextBox { Name = "txtSyubetu_Nm", Location = new Point(330, 12), Size = new Size(120, 22) };
             ChkSyobetu = new CheckBox { Name = "ChkSyobetu", Text = "種別行", Location = new Point(470, 12), AutoSize = true };
