@@ -520,86 +520,91 @@ namespace H1280NE
 
             bool FncCSV読込処理 = true;
             StreamReader cls = new StreamReader(strFile, System.Text.Encoding.Default);
-            ModH1280NE_Main.gblnNewOnly = false;
-
-
-            // New-only mode applies only when NEW is checked and UPDATE is not. Both checked
-            // counts as update mode.
-            if (chkNEW.Checked & (chkUPDATE.Checked == false))
+            try
             {
-                ModH1280NE_Main.gblnNewOnly = true;
-            }
-
-            ModH1280NE_Main.gintOK_Co = 0;
-            ModH1280NE_Main.gintNG_Co = 0;
-            int row = 0;
-            int intLine = 0;
-            ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[1];
-            // The size is count + 1 because rows are kept at indexes 1..count and index 0 is never
-            // filled. Any blank lines that were counted still take up slots.
-            ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[ModH1280NE_Main.gstrCSV_File_Co + 1];
-            CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintMax] = Conversions.ToInteger(Strings.Trim(lblRead_Co.Text));
-            CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = 0;
-            CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+                ModH1280NE_Main.gblnNewOnly = false;
 
 
-            // 一括登録処理
-            while ((cls.Peek() != -1))
-            {
-                string line = cls.ReadLine();
-                // カンマで分割
-                string[] stData = Strings.Split(line, ",");
-                row = row + 1;
-                // These skip rules must match FncCSV_File_Cheak exactly. Otherwise intLine would
-                // run past the array sized from its count.
-                if (row == 1)
+                // New-only mode applies only when NEW is checked and UPDATE is not. Both checked
+                // counts as update mode.
+                if (chkNEW.Checked & (chkUPDATE.Checked == false))
                 {
-                    if (ModH1280NE_Main.gint1LineFlag == 0 & ModH1280NE_Main.gint2LineFlag == 0)
-                    {
-                        intLine += 1;
-                        if (!FncCSV_Data_処理(line, intLine))
-                        {
-                            FncCSV読込処理 = false;
-                            break;
-                        }
-                    }
+                    ModH1280NE_Main.gblnNewOnly = true;
                 }
-                if (row == 2)
-                {
-                    if (ModH1280NE_Main.gint1LineFlag == 0 | ModH1280NE_Main.gint2LineFlag == 0)
-                    {
-                        intLine += 1;
-                        if (!FncCSV_Data_処理(line, intLine))
-                        {
-                            FncCSV読込処理 = false;
-                            break;
-                        }
 
-                    }
-                }
-                if (row > 2)
-                {
-                    intLine += 1;
-                    if (!FncCSV_Data_処理(line, intLine))
-                    {
-                        FncCSV読込処理 = false;
-                        break;
-                    }
-                }
-                // The OK/NG labels are repainted every 100 physical lines to keep the screen
-                // responsive. Between repaints they lag behind the real counts.
-                if (row % 100 == 0)
-                {
-                    lblOK_Co.Text = Strings.Format(ModH1280NE_Main.gintOK_Co, "#,##0");
-                    lblNG_Co.Text = Strings.Format(ModH1280NE_Main.gintNG_Co, "#,##0");
-                    lblOK_Co.Refresh();
-                    lblNG_Co.Refresh();
-                }
-                CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = intLine;
+                ModH1280NE_Main.gintOK_Co = 0;
+                ModH1280NE_Main.gintNG_Co = 0;
+                int row = 0;
+                int intLine = 0;
+                ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[1];
+                // The size is count + 1 because rows are kept at indexes 1..count and index 0 is never
+                // filled. Any blank lines that were counted still take up slots.
+                ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[ModH1280NE_Main.gstrCSV_File_Co + 1];
+                CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintMax] = Conversions.ToInteger(Strings.Trim(lblRead_Co.Text));
+                CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = 0;
                 CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
-            }
 
-            cls.Close();
+
+                // 一括登録処理
+                while ((cls.Peek() != -1))
+                {
+                    string line = cls.ReadLine();
+                    // カンマで分割
+                    string[] stData = Strings.Split(line, ",");
+                    row = row + 1;
+                    // These skip rules must match FncCSV_File_Cheak exactly. Otherwise intLine would
+                    // run past the array sized from its count.
+                    if (row == 1)
+                    {
+                        if (ModH1280NE_Main.gint1LineFlag == 0 & ModH1280NE_Main.gint2LineFlag == 0)
+                        {
+                            intLine += 1;
+                            if (!FncCSV_Data_処理(line, intLine))
+                            {
+                                FncCSV読込処理 = false;
+                                break;
+                            }
+                        }
+                    }
+                    if (row == 2)
+                    {
+                        if (ModH1280NE_Main.gint1LineFlag == 0 | ModH1280NE_Main.gint2LineFlag == 0)
+                        {
+                            intLine += 1;
+                            if (!FncCSV_Data_処理(line, intLine))
+                            {
+                                FncCSV読込処理 = false;
+                                break;
+                            }
+
+                        }
+                    }
+                    if (row > 2)
+                    {
+                        intLine += 1;
+                        if (!FncCSV_Data_処理(line, intLine))
+                        {
+                            FncCSV読込処理 = false;
+                            break;
+                        }
+                    }
+                    // The OK/NG labels are repainted every 100 physical lines to keep the screen
+                    // responsive. Between repaints they lag behind the real counts.
+                    if (row % 100 == 0)
+                    {
+                        lblOK_Co.Text = Strings.Format(ModH1280NE_Main.gintOK_Co, "#,##0");
+                        lblNG_Co.Text = Strings.Format(ModH1280NE_Main.gintNG_Co, "#,##0");
+                        lblOK_Co.Refresh();
+                        lblNG_Co.Refresh();
+                    }
+                    CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = intLine;
+                    CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+                }
+            }
+            finally
+            {
+                cls.Close();
+            }
 
             return FncCSV読込処理;
 
@@ -829,7 +834,7 @@ namespace H1280NE
 
             // This is reached only after the numeric check has passed, so the conversion gets a
             // numeric string.
-            if (intNumeric == 1 && intZero == 1 && Conversions.ToLong(strData) == 0L)
+            if (intNumeric == 1 && intZero == 1 && Math.Round(Conversions.ToDouble(strData)) == 0)
             {
                 FncZero_check = false;
                 // 数値属性で、ゼロ属性ありのとき。
@@ -888,7 +893,7 @@ namespace H1280NE
                 // of 99999. Only the upper bound is checked.
                 Max = Convert.ToInt64(Math.Round(Math.Pow(10, intByte) - 1));
 
-                if (Conversions.ToLong(strData) > Max)
+                if (Math.Round(Conversions.ToDouble(strData)) > Max)
                 {
                     FncByte_check = false;
                 }

@@ -44,7 +44,8 @@ namespace H1280NE.Tests
         public void FieldChecksMarkNumericZeroAndSizeErrors()
         {
             string[] lines = { "SYOHN", "", "1,ABC,a,,10,5", "1,0,b,,10,5", "1,102," + new string('あ', 21) + ",,10,5",
-                "1000,104,c,,10,5", "1,103,it's,,10,5", "1,102,d,,10,5" };
+                "1000,104,c,,10,5", "1,103,it's,,10,5", "1,102,d,,10,5",
+                "1,99999999999999999999,e,,10,5", "1,105,f,,99999999999999999999,5" };
             Assert.True(Import(lines));
             Assert.Equal(",商品コード(N)", Err(1));
             Assert.Equal(",商品コード(Z)", Err(2));
@@ -52,6 +53,8 @@ namespace H1280NE.Tests
             Assert.Equal(",店舗(B)", Err(4));
             Assert.Equal("it s", ModH1280NE_Main.gudtSYOHN[5].mstrNM);
             Assert.Null(Err(6));
+            Assert.Equal(",商品コード(B)", Err(7));
+            Assert.Equal(",仕入先(B)", Err(8));
             Assert.Equal(2, ModH1280NE_Main.gintOK_Co);
 
             ModH1280NE_Main.gintUpCommaSyori = 0;
