@@ -66,7 +66,7 @@ namespace H1280NE
             return strNo == "28" ? "CheckBox28" : "ChkM" + strNo;
         }
 
-        private void FrmH1280MTA_変更_Load(object sender, EventArgs e)
+        private void FrmH1280NE_変更_Load(object sender, EventArgs e)
         {
             using (StreamReader sr = new StreamReader(Application.StartupPath + mstr画面定義_File, Shift_JIS))
             {
@@ -89,18 +89,18 @@ namespace H1280NE
             }
         }
 
-        private void FrmH1280MTA_変更_Shown(object sender, EventArgs e)
+        private void FrmH1280NE_変更_Shown(object sender, EventArgs e)
         {
             txtName.Focus();
         }
 
-        private void FrmH1280MTA_変更_KeyDown(object sender, KeyEventArgs e)
+        private void FrmH1280NE_変更_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
                 Fkey[e.KeyCode - Keys.F1 + 1] = true;
         }
 
-        private void FrmH1280MTA_KeyUp(object sender, KeyEventArgs e)
+        private void FrmH1280NE_変更_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || !Fkey[e.KeyCode - Keys.F1 + 1])
                 return;

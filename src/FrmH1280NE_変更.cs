@@ -16,10 +16,10 @@ namespace H1280NE
         /// </summary>
         public FrmH1280NE_変更()
         {
-            Shown += new System.EventHandler(FrmH1280MTA_変更_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(FrmH1280MTA_変更_KeyDown);
-            Load += new System.EventHandler(FrmH1280MTA_変更_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(FrmH1280MTA_KeyUp);
+            Shown += new System.EventHandler(FrmH1280NE_変更_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(FrmH1280NE_変更_KeyDown);
+            Load += new System.EventHandler(FrmH1280NE_変更_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(FrmH1280NE_変更_KeyUp);
             hXml画面定義 = default(XmlData);
             mstr画面定義_File = @"\INI\H1280NE_商品CSV取込.xml";
             // Shift_JIS must be obtained by name; GetEncoding throws if the platform cannot supply

@@ -15,7 +15,7 @@ namespace H1280NE
         {
             Load += new EventHandler(mFrmH1280NE_Load);
             KeyDown += new KeyEventHandler(mFrmH1280NE_KeyDown);
-            FormClosed += new FormClosedEventHandler(mFrmH1280MTA_FormClosed);
+            FormClosed += new FormClosedEventHandler(mFrmH1280NE_FormClosed);
             InitializeComponent();
         }
 

@@ -20,7 +20,7 @@ namespace H1280NE
         /// Settings are copied back into gobjCommDB before psb共通終了 and before the globals are set
         /// to null, because both steps need the object to still exist.
         /// </summary>
-        private void mFrmH1280MTA_FormClosed(object sender, FormClosedEventArgs e)
+        private void mFrmH1280NE_FormClosed(object sender, FormClosedEventArgs e)
         {
 
             // 担当者コード保存

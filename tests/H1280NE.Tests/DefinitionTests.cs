@@ -12,7 +12,7 @@ namespace H1280NE.Tests
     {
         private static void Key(Form frm, Keys key)
         {
-            foreach (string name in new[] { "FrmH1280MTA_変更_KeyDown", "FrmH1280MTA_KeyUp" })
+            foreach (string name in new[] { "FrmH1280NE_変更_KeyDown", "FrmH1280NE_変更_KeyUp" })
                 typeof(FrmH1280NE_変更).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, new KeyEventArgs(key) });
         }
 
