@@ -369,9 +369,9 @@ namespace H1280NE
             }
 
             _with4.mstrCSV_Read_File_Name = "*.CSV";
-            _with4.mstrCSV_Raed_Name = "*.CSV";
+            _with4.mstrCSV_Read_Name = "*.CSV";
             if (_with4.gintSYS_TYPE == 1)
-                _with4.mstrCSV_Raed_Name = "商品CSV取込_H1280NE.csv";
+                _with4.mstrCSV_Read_Name = "商品CSV取込_H1280NE.csv";
 
             _with4.mstrCSV_Read_Title = Strings.Replace(Strings.Replace(ModH1280NE_Main.gHeaderTitle, "　", "", 1, -1, Constants.vbBinaryCompare), " ", "", 1, -1, Constants.vbBinaryCompare) + "_" + ModH1280NE_Main.gstrPGMID + ".csv";
             _with4.pfcCSV_READ_Main();
@@ -380,7 +380,7 @@ namespace H1280NE
             {
                 case 0:
                     {
-                        FncCSV検索処理_Go = FncCSV_File_Cheak(_with4.mstrCSV_Read_File_Name);
+                        FncCSV検索処理_Go = FncCSV_File_Check(_with4.mstrCSV_Read_File_Name);
                         break;
                     }
 
@@ -415,14 +415,14 @@ namespace H1280NE
         }
 
         // CSV書き込み ファイルのチェック
-        private bool FncCSV_File_Cheak(string strFile)
+        private bool FncCSV_File_Check(string strFile)
         {
 
-            bool FncCSV_File_Cheak = false;
+            bool FncCSV_File_Check = false;
             // Each line is split on bare commas, so a quoted field that contains a comma counts as
             // extra columns. The file is opened with the system default code page.
             StreamReader cls = new StreamReader(strFile, System.Text.Encoding.Default);
-            FncCSV_File_Cheak = true;
+            FncCSV_File_Check = true;
             int row = 0;
 
             while ((cls.Peek() != -1))
@@ -438,7 +438,7 @@ namespace H1280NE
                     if (Operators.CompareString(Strings.Trim(Lbufunt[0]), Strings.Trim(ModH1280NE_Main.gstr種別), false) != 0)
                     {
                         Interaction.MsgBox("ファイルの種別が違います。", MsgBoxStyle.OkOnly);
-                        FncCSV_File_Cheak = false;
+                        FncCSV_File_Check = false;
                         break;
                     }
                 }
@@ -451,7 +451,7 @@ namespace H1280NE
                         if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
                         {
                             Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
-                            FncCSV_File_Cheak = false;
+                            FncCSV_File_Check = false;
                             break;
                         }
                     }
@@ -465,7 +465,7 @@ namespace H1280NE
                         if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
                         {
                             Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
-                            FncCSV_File_Cheak = false;
+                            FncCSV_File_Check = false;
                             break;
                         }
                     }
@@ -478,14 +478,14 @@ namespace H1280NE
                     if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
                     {
                         Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
-                        FncCSV_File_Cheak = false;
+                        FncCSV_File_Check = false;
                         break;
                     }
                 }
             }
             cls.Close();
 
-            if (FncCSV_File_Cheak)
+            if (FncCSV_File_Check)
             {
                 ModH1280NE_Main.gstrCSV_File_Name = strFile;
                 if (ModH1280NE_Main.gint1LineFlag > 0)
@@ -501,7 +501,7 @@ namespace H1280NE
                 if (row < 1)
                 {
                     Interaction.MsgBox("有効なデーターがありません。", MsgBoxStyle.OkOnly);
-                    FncCSV_File_Cheak = false;
+                    FncCSV_File_Check = false;
                 }
                 else
                 {
@@ -510,7 +510,7 @@ namespace H1280NE
                     ModH1280NE_Main.gstrCSV_File_Co = row;
                 }
             }
-            return FncCSV_File_Cheak;
+            return FncCSV_File_Check;
 
         }
 
@@ -552,7 +552,7 @@ namespace H1280NE
                     // カンマで分割
                     string[] stData = Strings.Split(line, ",");
                     row = row + 1;
-                    // These skip rules must match FncCSV_File_Cheak exactly. Otherwise intLine would
+                    // These skip rules must match FncCSV_File_Check exactly. Otherwise intLine would
                     // run past the array sized from its count.
                     if (row == 1)
                     {

@@ -31,7 +31,7 @@ namespace clsCommDB
         public int gintSYS_TYPE;
         public string mstrMsg_1;
 
-        public string mstrCSV_Read_Title, mstrCSV_Read_Path, mstrCSV_Raed_Name, mstrCSV_Read_File_Name;
+        public string mstrCSV_Read_Title, mstrCSV_Read_Path, mstrCSV_Read_Name, mstrCSV_Read_File_Name;
         public int mintCSV_Read_Status;
         public string mstrCSV_Write_Title, mstrCSV_Write_Path, mstrCSV_Write_Name, mstrCSV_Write_Filter, mstrCSV_Write_Filter_Chk, mstrCSV_Write_File_Name;
         public int mintCSV_Write_Status;
@@ -79,7 +79,7 @@ namespace clsCommDB
             {
                 dlg.Title = mstrCSV_Read_Title;
                 dlg.InitialDirectory = mstrCSV_Read_Path;
-                dlg.FileName = mstrCSV_Raed_Name;
+                dlg.FileName = mstrCSV_Read_Name;
                 dlg.Filter = "CSVファイル(*.csv)|*.csv;*.CSV";
                 dlg.CheckFileExists = false;
                 if (dlg.ShowDialog() != DialogResult.OK)

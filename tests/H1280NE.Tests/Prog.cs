@@ -75,7 +75,7 @@ namespace H1280NE.Tests
         protected bool Import(params string[] lines)
         {
             string path = Csv(lines);
-            if (!(bool)Call(frm, "FncCSV_File_Cheak", path))
+            if (!(bool)Call(frm, "FncCSV_File_Check", path))
                 return false;
             Field<Label>(frm, "lblRead_Co").Text = ModH1280NE_Main.gstrCSV_File_Co.ToString();
             Call(frm, "FncCSV読込処理", path);
