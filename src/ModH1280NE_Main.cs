@@ -32,7 +32,7 @@ namespace H1280NE
         // 読込データ
         public static Data[] gudtSYOHN = new Data[1];
         public static string gstrCSV_File_Name;
-        public static int gstrCSV_File_Co, gintOK_Co, gintNG_Co;
+        public static int gintCSV_File_Co, gintOK_Co, gintNG_Co;
         public static bool gblnNewOnly;
         public static int gintURITAX, gintSIRTAX, gintPBAISU;
 

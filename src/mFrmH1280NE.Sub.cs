@@ -51,7 +51,7 @@ namespace H1280NE
                     // 取込
                     if (FncCSV検索処理())
                     {
-                        lblRead_Co.Text = Strings.Format(ModH1280NE_Main.gstrCSV_File_Co, "#0");
+                        lblRead_Co.Text = Strings.Format(ModH1280NE_Main.gintCSV_File_Co, "#0");
                         lblRead_Co.Refresh();
                         FncCSV読込処理(ModH1280NE_Main.gstrCSV_File_Name);
                         lblOK_Co.Text = Strings.Format(ModH1280NE_Main.gintOK_Co, "#,##0");

@@ -507,7 +507,7 @@ namespace H1280NE
                 {
                     // This data-row count sizes gudtSYOHN in FncCSV読込処理, so it must match the rows
                     // that method actually numbers.
-                    ModH1280NE_Main.gstrCSV_File_Co = row;
+                    ModH1280NE_Main.gintCSV_File_Co = row;
                 }
             }
             return FncCSV_File_Check;
@@ -539,7 +539,7 @@ namespace H1280NE
                 ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[1];
                 // The size is count + 1 because rows are kept at indexes 1..count and index 0 is never
                 // filled. Any blank lines that were counted still take up slots.
-                ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[ModH1280NE_Main.gstrCSV_File_Co + 1];
+                ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[ModH1280NE_Main.gintCSV_File_Co + 1];
                 CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintMax] = Conversions.ToInteger(Strings.Trim(lblRead_Co.Text));
                 CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = 0;
                 CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);

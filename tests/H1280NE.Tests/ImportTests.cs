@@ -10,7 +10,7 @@ namespace H1280NE.Tests
         {
             Assert.True(Import("SYOHN", "店舗,商品コード,商品名,規格,仕入先,部門",
                 "1,100,りんご,1kg,10,5", "1,ABC,みかん,,10,5", "1,100,りんご2,,10,5", "1,101,なし,,10,5"));
-            Assert.Equal(4, ModH1280NE_Main.gstrCSV_File_Co);
+            Assert.Equal(4, ModH1280NE_Main.gintCSV_File_Co);
             Assert.Equal(2, ModH1280NE_Main.gintOK_Co);
             Assert.Equal(2, ModH1280NE_Main.gintNG_Co);
             Assert.Equal(",(重複:3)", Err(1));
@@ -26,7 +26,7 @@ namespace H1280NE.Tests
 
             ModH1280NE_Main.gint1LineFlag = 0;
             Assert.True(Import("店舗,商品コード,商品名,規格,仕入先,部門", "1,100,a,,10,5", "1,200,b,,10,5"));
-            Assert.Equal(2, ModH1280NE_Main.gstrCSV_File_Co);
+            Assert.Equal(2, ModH1280NE_Main.gintCSV_File_Co);
             Assert.Equal(100, ModH1280NE_Main.gudtSYOHN[1].mlngCD);
 
             ModH1280NE_Main.gint2LineFlag = 0;

@@ -77,7 +77,7 @@ namespace H1280NE.Tests
             string path = Csv(lines);
             if (!(bool)Call(frm, "FncCSV_File_Check", path))
                 return false;
-            Field<Label>(frm, "lblRead_Co").Text = ModH1280NE_Main.gstrCSV_File_Co.ToString();
+            Field<Label>(frm, "lblRead_Co").Text = ModH1280NE_Main.gintCSV_File_Co.ToString();
             Call(frm, "FncCSV読込処理", path);
             return true;
         }
