@@ -85,7 +85,7 @@ namespace H1280NE
         }
 
         // チェック済みの値を項目番号で行（税区分・ポイント倍数は共通変数）に入れる
-        private bool FncFncCSV_Data_Set(int intLine, int intXml, string strData)
+        private bool FncCSV_Data_Set(int intLine, int intXml, string strData)
         {
             ModH1280NE_Main.Data[] _with1 = ModH1280NE_Main.gudtSYOHN;
             switch (intXml)

@@ -429,13 +429,13 @@ namespace H1280NE
             {
                 row = row + 1;
                 string line = cls.ReadLine();
-                string[] Lbufunt = Strings.Split(line, ",");
+                string[] stData = Strings.Split(line, ",");
                 // The file-type check runs only on the first line, only when a first header line
                 // is configured and a type string is set. Column 0 is compared to that string
                 // after trimming both sides.
                 if (ModH1280NE_Main.gint1LineFlag > 0 & row == 1 & (Operators.CompareString(ModH1280NE_Main.gstr種別, "", false) != 0))
                 {
-                    if (Operators.CompareString(Strings.Trim(Lbufunt[0]), Strings.Trim(ModH1280NE_Main.gstr種別), false) != 0)
+                    if (Operators.CompareString(Strings.Trim(stData[0]), Strings.Trim(ModH1280NE_Main.gstr種別), false) != 0)
                     {
                         Interaction.MsgBox("ファイルの種別が違います。", MsgBoxStyle.OkOnly);
                         FncCSV_File_Check = false;
@@ -448,9 +448,9 @@ namespace H1280NE
                     // is set, that is, when line 1 is data.
                     if (ModH1280NE_Main.gint1LineFlag == 0 & ModH1280NE_Main.gint2LineFlag == 0)
                     {
-                        if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
+                        if (stData.Length < ModH1280NE_Main.gintMax_colam)
                         {
-                            Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
+                            Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(stData.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
                             FncCSV_File_Check = false;
                             break;
                         }
@@ -462,9 +462,9 @@ namespace H1280NE
                     // line 2 is already data.
                     if (ModH1280NE_Main.gint1LineFlag == 0 | ModH1280NE_Main.gint2LineFlag == 0)
                     {
-                        if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
+                        if (stData.Length < ModH1280NE_Main.gintMax_colam)
                         {
-                            Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
+                            Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(stData.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
                             FncCSV_File_Check = false;
                             break;
                         }
@@ -475,9 +475,9 @@ namespace H1280NE
                 // with no further bounds check.
                 if (row > 2)
                 {
-                    if (Lbufunt.Length < ModH1280NE_Main.gintMax_colam)
+                    if (stData.Length < ModH1280NE_Main.gintMax_colam)
                     {
-                        Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(Lbufunt.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
+                        Interaction.MsgBox("ファイルフォーマットエラーがありました" + "\r\n\r\n" + "行番号 : " + Strings.Format(row, "#0") + "\r\n" + "カラムが : " + Strings.Format(stData.Length, "#0") + " カラムしかありません。", MsgBoxStyle.OkOnly);
                         FncCSV_File_Check = false;
                         break;
                     }
@@ -780,24 +780,24 @@ namespace H1280NE
                     // 桁数属性の処理
                     if (FncByte_check(ref strData, intByte, intNumeric))
                     {
-                        FncFncCSV_Data_Set(intLine, intXml, strData);
+                        FncCSV_Data_Set(intLine, intXml, strData);
                     }
                     else
                     {
-                        FncFncCSV_Data_Set(intLine, 190, "1");
-                        FncFncCSV_Data_Set(intLine, 191, strName + "(B)");
+                        FncCSV_Data_Set(intLine, 190, "1");
+                        FncCSV_Data_Set(intLine, 191, strName + "(B)");
                     }
                 }
                 else
                 {
-                    FncFncCSV_Data_Set(intLine, 190, "1");
-                    FncFncCSV_Data_Set(intLine, 191, strName + "(Z)");
+                    FncCSV_Data_Set(intLine, 190, "1");
+                    FncCSV_Data_Set(intLine, 191, strName + "(Z)");
                 }
             }
             else
             {
-                FncFncCSV_Data_Set(intLine, 190, "1");
-                FncFncCSV_Data_Set(intLine, 191, strName + "(N)");
+                FncCSV_Data_Set(intLine, 190, "1");
+                FncCSV_Data_Set(intLine, 191, strName + "(N)");
             }
 
             // This is true in every path, so a field error marks the row but never stops the
