@@ -68,7 +68,6 @@ namespace H1280NE
         private void subＣＳＶ書出処理()
         {
 
-            string strFile;
             int intRtn;
 
             // Read status 0 means a file was chosen, 1 and 2 show different messages, and 3 is a
@@ -90,7 +89,6 @@ namespace H1280NE
             ModH1280NE_Main.gobjCommDB.mstrCSV_Write_Filter = "CSVファイル(*.csv)|*.CSV";
             ModH1280NE_Main.gobjCommDB.mstrCSV_Write_Filter_Chk = ".CSV";
             ModH1280NE_Main.gobjCommDB.pfcCSV_Write_Main();
-            strFile = ModH1280NE_Main.gobjCommDB.mstrCSV_Write_File_Name;
             intRtn = ModH1280NE_Main.gobjCommDB.mintCSV_Write_Status;
 
 
@@ -549,8 +547,6 @@ namespace H1280NE
                 while ((cls.Peek() != -1))
                 {
                     string line = cls.ReadLine();
-                    // カンマで分割
-                    string[] stData = Strings.Split(line, ",");
                     row = row + 1;
                     // These skip rules must match FncCSV_File_Check exactly. Otherwise intLine would
                     // run past the array sized from its count.
@@ -666,8 +662,7 @@ namespace H1280NE
                         if (intTENPO == ModH1280NE_Main.gudtSYOHN[intLine].mintTENPO & lngCD == ModH1280NE_Main.gudtSYOHN[intLine].mlngCD)
                         {
                             ModH1280NE_Main.gudtSYOHN[cnt].mintERR = 1;
-                            var arr = ModH1280NE_Main.gudtSYOHN;
-                            arr[cnt].mstrErr = arr[cnt].mstrErr + ",(重複:" + Strings.Format(intLine, "0") + ")";
+                            ModH1280NE_Main.gudtSYOHN[cnt].mstrErr = ModH1280NE_Main.gudtSYOHN[cnt].mstrErr + ",(重複:" + Strings.Format(intLine, "0") + ")";
                             // The earlier row was already counted as OK, so its count moves from
                             // OK to NG here. The break ensures at most one earlier match is moved
                             // for each new row.
