@@ -16,9 +16,9 @@ namespace H1280NE
             Controls.Add(pbrFP);
         }
 
-        public void cntsubFP_Disp(int intMode)
+        public void cntsubFP_Disp(ModH1280NE_Main.cnst_FP cnstMode)
         {
-            switch ((ModH1280NE_Main.cnst_FP)intMode)
+            switch (cnstMode)
             {
                 case ModH1280NE_Main.cnst_FP.mcnt処理中:
                     lblMsg.Text = mcntFPstrMsg;

@@ -74,7 +74,7 @@ namespace H1280NE
             // cancel.
             if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(26, 26))
                 CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-            CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+            CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
             ModH1280NE_Main.gobjCommDB.mstrCSV_Write_Title = Strings.Replace(Strings.Replace(ModH1280NE_Main.gHeaderTitle, "　", "", 1, -1, Constants.vbBinaryCompare), " ", "", 1, -1, Constants.vbBinaryCompare) + "ＣＳＶ書出し";
             if (ModH1280NE_Main.gintIniCSV_WRITE_Last == 1)
             {
@@ -102,7 +102,7 @@ namespace H1280NE
                     {
                         if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(27, 27))
                             CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                        CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                        CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
                         ModH1280NE_Main.gstrIniCSV_WRITE_PATHLast = ModH1280NE_Main.gobjCommDB.mstrCSV_Write_Path;
                     }
                 }
@@ -111,19 +111,19 @@ namespace H1280NE
             {
                 if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(21, 21))
                     CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
             }
             else if (intRtn == 2)
             {
                 if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(23, 23))
                     CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
             }
             else
             {
                 if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(20, 20))
                     CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
             }
 
         }
@@ -257,7 +257,7 @@ namespace H1280NE
             // The progress bar covers indexes 1..Length-1 of gudtSYOHN, since slot 0 is unused.
             CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintMax] = ModH1280NE_Main.gudtSYOHN.Length - 1; // Integer型
             CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = 0;
-            CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+            CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
             for (int i = 1, loopTo = ModH1280NE_Main.gudtSYOHN.Length - 1; i <= loopTo; i++)
             {
                 intRtn = i + 1;
@@ -282,14 +282,14 @@ namespace H1280NE
                     }
 
                     CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = i;
-                    CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+                    CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
                 }
             }
 
             // The progress bar is set to the last index reached, so it ends full even when the
             // last rows had no errors.
             CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = intRtn - 1;
-            CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+            CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
             CntFP.Refresh();
 
             return blnRtn;
@@ -386,7 +386,7 @@ namespace H1280NE
                     {
                         if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(21, 21))
                             CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                        CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                        CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
                         FncCSV検索処理_Go = false;
                         break;
                     }
@@ -395,7 +395,7 @@ namespace H1280NE
                     {
                         if (ModH1280NE_Main.gobjCommDB.FncGET_MSG(22, 22))
                             CntFP.mcntFPstrMsg = ModH1280NE_Main.gobjCommDB.mstrMsg_1;
-                        CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcnt処理中);
+                        CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcnt処理中);
                         FncCSV検索処理_Go = false;
                         break;
                     }
@@ -540,7 +540,7 @@ namespace H1280NE
                 ModH1280NE_Main.gudtSYOHN = new ModH1280NE_Main.Data[ModH1280NE_Main.gintCSV_File_Co + 1];
                 CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintMax] = Conversions.ToInteger(Strings.Trim(lblRead_Co.Text));
                 CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = 0;
-                CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+                CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
 
 
                 // 一括登録処理
@@ -594,7 +594,7 @@ namespace H1280NE
                         lblNG_Co.Refresh();
                     }
                     CntFP.mcntFPintPbar[(int)ModH1280NE_Main.cntFPbar.mcntFPintNow] = intLine;
-                    CntFP.cntsubFP_Disp((int)ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
+                    CntFP.cntsubFP_Disp(ModH1280NE_Main.cnst_FP.mcntpプログレスバー使用あり);
                 }
             }
             finally
